@@ -1,0 +1,2 @@
+#:project ../src/RenviRex.csproj
+System.Console.WriteLine(RenviRex.ZenneDex.GetCauThongBaoKhiChuaDangKy());
