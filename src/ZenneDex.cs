@@ -1,7 +1,5 @@
 using System.Text;
 using System.Management;
-using System.Security;
-using System.Security.Cryptography;
 
 namespace RenviRex
 {
