@@ -19,8 +19,7 @@ namespace RenviRex
             // Only the first BIOS instance's serial is returned. Later instances are never read.
             foreach (ManagementObject obj in info)
             {
-                string serNo = obj["SerialNumber"].ToString();
-                return serNo;
+                return obj["SerialNumber"].ToString();
             }
 
             // Reached only when WMI reports no BIOS instance. The caller's string concatenation
